@@ -1,0 +1,8 @@
+namespace SOLVONIX_Broker
+{
+    public enum StorePlatform
+    {
+        IAI,
+        rakuten
+    }
+}
