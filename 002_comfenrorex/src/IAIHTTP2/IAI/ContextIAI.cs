@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using SOLVONIX_Broker;
+using RTNET_Broker = SOLVONIX_Broker;
 
 namespace IAIHTTP2.IAI
 {

@@ -575,7 +575,7 @@ namespace com.fenrorex.productsstocks.@set {
                 base(binding, remoteAddress) {
         }
         
-        public com.fenrorex.productsstocks.@set.getResponseType @get(com.fenrorex.productsstocks.@get.getRequestType getRequest) {
+        public com.fenrorex.productsstocks.@set.getResponseType @get(com.fenrorex.productsstocks.@set.getRequestType getRequest) {
             return base.Channel.get(getRequest);
         }
         

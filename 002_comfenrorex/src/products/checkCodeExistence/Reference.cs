@@ -1,0 +1,362 @@
+#pragma warning disable 1591
+
+namespace com.fenrorex.products.checkCodeExistence {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="ApiProducts", ConfigurationName="com.fenrorex.products.checkCodeExistence.ApiProductsPortType")]
+    public interface ApiProductsPortType {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="ApiProducts#checkCodeExistence", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="response")]
+        com.fenrorex.products.checkCodeExistence.responseType checkCodeExistence(com.fenrorex.products.checkCodeExistence.requestType request);
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public partial class requestType {
+        
+        private authenticateType authenticateField;
+        
+        private paramsType paramsField;
+        
+        /// <remarks/>
+        public authenticateType authenticate {
+            get {
+                return this.authenticateField;
+            }
+            set {
+                this.authenticateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public paramsType @params {
+            get {
+                return this.paramsField;
+            }
+            set {
+                this.paramsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public partial class authenticateType {
+        
+        private string userLoginField;
+        
+        private string authenticateKeyField;
+        
+        /// <remarks/>
+        public string userLogin {
+            get {
+                return this.userLoginField;
+            }
+            set {
+                this.userLoginField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string authenticateKey {
+            get {
+                return this.authenticateKeyField;
+            }
+            set {
+                this.authenticateKeyField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public partial class paramsType {
+        
+        private productIdentType[] productsField;
+        
+        /// <remarks/>
+        public productIdentType[] products {
+            get {
+                return this.productsField;
+            }
+            set {
+                this.productsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public partial class productIdentType {
+        
+        private string productIdField;
+        
+        private productIdentTypeType productIdentType1Field;
+        
+        /// <remarks/>
+        public string productId {
+            get {
+                return this.productIdField;
+            }
+            set {
+                this.productIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute("productIdentType")]
+        public productIdentTypeType productIdentType1 {
+            get {
+                return this.productIdentType1Field;
+            }
+            set {
+                this.productIdentType1Field = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public enum productIdentTypeType {
+        
+        /// <remarks/>
+        code,
+        
+        /// <remarks/>
+        sizecode,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public partial class errorsType {
+        
+        private int faultCodeField;
+        
+        private string faultStringField;
+        
+        /// <remarks/>
+        public int faultCode {
+            get {
+                return this.faultCodeField;
+            }
+            set {
+                this.faultCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string faultString {
+            get {
+                return this.faultStringField;
+            }
+            set {
+                this.faultStringField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public partial class responseType {
+        
+        private errorsType errorsField;
+        
+        private resultsType resultsField;
+        
+        /// <remarks/>
+        public errorsType errors {
+            get {
+                return this.errorsField;
+            }
+            set {
+                this.errorsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public resultsType results {
+            get {
+                return this.resultsField;
+            }
+            set {
+                this.resultsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public partial class resultsType {
+        
+        private productResultType[] productsField;
+        
+        /// <remarks/>
+        public productResultType[] products {
+            get {
+                return this.productsField;
+            }
+            set {
+                this.productsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public partial class productResultType {
+        
+        private string requestProductIdField;
+        
+        private int foundProductIdField;
+        
+        private string foundSizeIdField;
+        
+        private errorsType errorsField;
+        
+        /// <remarks/>
+        public string requestProductId {
+            get {
+                return this.requestProductIdField;
+            }
+            set {
+                this.requestProductIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int foundProductId {
+            get {
+                return this.foundProductIdField;
+            }
+            set {
+                this.foundProductIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string foundSizeId {
+            get {
+                return this.foundSizeIdField;
+            }
+            set {
+                this.foundSizeIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public errorsType errors {
+            get {
+                return this.errorsField;
+            }
+            set {
+                this.errorsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class ApiProductsPortTypeClient : System.ServiceModel.ClientBase<com.fenrorex.products.checkCodeExistence.ApiProductsPortType>, com.fenrorex.products.checkCodeExistence.ApiProductsPortType {
+        
+        /// <summary>
+        /// Implement this partial method to configure the service endpoint.
+        /// </summary>
+        /// <param name="serviceEndpoint">The endpoint to configure</param>
+        /// <param name="clientCredentials">The client credentials</param>
+        static partial void ConfigureEndpoint(System.ServiceModel.Description.ServiceEndpoint serviceEndpoint, System.ServiceModel.Description.ClientCredentials clientCredentials);
+        
+        public ApiProductsPortTypeClient() : 
+                base(ApiProductsPortTypeClient.GetDefaultBinding(), ApiProductsPortTypeClient.GetDefaultEndpointAddress()) {
+            this.Endpoint.Name = EndpointConfiguration.ApiProductsPort.ToString();
+            ConfigureEndpoint(this.Endpoint, this.ClientCredentials);
+        }
+        
+        public ApiProductsPortTypeClient(EndpointConfiguration endpointConfiguration) : 
+                base(ApiProductsPortTypeClient.GetBindingForEndpoint(endpointConfiguration), ApiProductsPortTypeClient.GetEndpointAddress(endpointConfiguration)) {
+            this.Endpoint.Name = endpointConfiguration.ToString();
+            ConfigureEndpoint(this.Endpoint, this.ClientCredentials);
+        }
+        
+        public ApiProductsPortTypeClient(EndpointConfiguration endpointConfiguration, string remoteAddress) : 
+                base(ApiProductsPortTypeClient.GetBindingForEndpoint(endpointConfiguration), new System.ServiceModel.EndpointAddress(remoteAddress)) {
+            this.Endpoint.Name = endpointConfiguration.ToString();
+            ConfigureEndpoint(this.Endpoint, this.ClientCredentials);
+        }
+        
+        public ApiProductsPortTypeClient(EndpointConfiguration endpointConfiguration, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(ApiProductsPortTypeClient.GetBindingForEndpoint(endpointConfiguration), remoteAddress) {
+            this.Endpoint.Name = endpointConfiguration.ToString();
+            ConfigureEndpoint(this.Endpoint, this.ClientCredentials);
+        }
+        
+        public ApiProductsPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public responseType checkCodeExistence(requestType request) {
+            return base.Channel.checkCodeExistence(request);
+        }
+        
+        public virtual System.Threading.Tasks.Task OpenAsync() {
+            return System.Threading.Tasks.Task.Factory.FromAsync(((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(null, null), new System.Action<System.IAsyncResult>(((System.ServiceModel.ICommunicationObject)(this)).EndOpen));
+        }
+        
+        public virtual System.Threading.Tasks.Task CloseAsync() {
+            return System.Threading.Tasks.Task.Factory.FromAsync(((System.ServiceModel.ICommunicationObject)(this)).BeginClose(null, null), new System.Action<System.IAsyncResult>(((System.ServiceModel.ICommunicationObject)(this)).EndClose));
+        }
+        
+        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration) {
+            if ((endpointConfiguration == EndpointConfiguration.ApiProductsPort)) {
+                System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
+                result.MaxBufferSize = int.MaxValue;
+                result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
+                result.MaxReceivedMessageSize = 2147483647;
+                result.AllowCookies = true;
+                result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                return result;
+            }
+            throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
+        }
+        
+        private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {
+            if ((endpointConfiguration == EndpointConfiguration.ApiProductsPort)) {
+                return new System.ServiceModel.EndpointAddress("https://demo-shop.example/api/?gate=products/checkCodeExistence/177/soap");
+            }
+            throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
+        }
+        
+        private static System.ServiceModel.Channels.Binding GetDefaultBinding() {
+            return ApiProductsPortTypeClient.GetBindingForEndpoint(EndpointConfiguration.ApiProductsPort);
+        }
+        
+        private static System.ServiceModel.EndpointAddress GetDefaultEndpointAddress() {
+            return ApiProductsPortTypeClient.GetEndpointAddress(EndpointConfiguration.ApiProductsPort);
+        }
+        
+        public enum EndpointConfiguration {
+            
+            ApiProductsPort,
+        }
+    }
+}
+#pragma warning restore 1591
