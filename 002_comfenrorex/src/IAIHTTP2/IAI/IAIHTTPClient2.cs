@@ -209,10 +209,10 @@ namespace IAIHTTP2.IAI
 
         public IEnumerable<IdNamePair> GetStocks()
         {
-            IAI2.Helpers.LoggingEndpointBehavior logging_behavior = new IAI2.Helpers.LoggingEndpointBehavior();
-            // Adds a new logging behaviour to the shared lazy client on every call, and the caught
-            // response is read from this call's instance. GetStores does the same.
-            system_config_service.Value.Endpoint.EndpointBehaviors.Add(logging_behavior);
+            // The shared lazy client keeps one logging behaviour (an endpoint holds one per type), added
+            // on the first call and reused later, so the caught response is read from it. GetStores does the same.
+            IAI2.Helpers.LoggingEndpointBehavior logging_behavior = system_config_service.Value.Endpoint.EndpointBehaviors.OfType<IAI2.Helpers.LoggingEndpointBehavior>().FirstOrDefault();
+            if (logging_behavior == null) system_config_service.Value.Endpoint.EndpointBehaviors.Add(logging_behavior = new IAI2.Helpers.LoggingEndpointBehavior());
 
             com.fenrorex.systemconfig.get.responseType response_config;
             try
@@ -239,8 +239,8 @@ namespace IAIHTTP2.IAI
 
         public IEnumerable<IdNamePair> GetStores()
         {
-            IAI2.Helpers.LoggingEndpointBehavior logging_behavior = new IAI2.Helpers.LoggingEndpointBehavior();
-            system_config_service.Value.Endpoint.EndpointBehaviors.Add(logging_behavior);
+            IAI2.Helpers.LoggingEndpointBehavior logging_behavior = system_config_service.Value.Endpoint.EndpointBehaviors.OfType<IAI2.Helpers.LoggingEndpointBehavior>().FirstOrDefault();
+            if (logging_behavior == null) system_config_service.Value.Endpoint.EndpointBehaviors.Add(logging_behavior = new IAI2.Helpers.LoggingEndpointBehavior());
 
             com.fenrorex.systemconfig.get.responseType response_config;
             try
