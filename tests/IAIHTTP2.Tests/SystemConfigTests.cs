@@ -1,0 +1,19 @@
+using System;
+using System.Linq;
+using Xunit;
+
+namespace IAIHTTP2.Tests
+{
+    public class SystemConfigTests : ShopTest
+    {
+        [Fact]
+        public void TestNamesTheOwnerAndCountsTheShops()
+        {
+            Assert.Equal("Właściciel sklepu: Sklep Przykładowy Sp. z o.o., liczba sklepów: 2", Client().Test());
+
+            var wrong = Client(("IAI_Password", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("wrong"))));
+            var error = Assert.Throws<Exception>(() => wrong.Test());
+            Assert.StartsWith("Błąd SOAP, kod błędu: 2", error.Message);
+        }
+    }
+}
