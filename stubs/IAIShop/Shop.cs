@@ -281,7 +281,7 @@ public class Shop
                 {
                     sizeId = s.Id,
                     sizePanelName = s.PanelName,
-                    productProducerCode = s.CodeProducer,
+                    productProducerCode = s.Code,
                     productSizeCodeExternal = s.CodeExternal,
                     productWeight = s.Weight,
                 }).ToArray(),
