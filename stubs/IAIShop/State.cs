@@ -1,3 +1,4 @@
+// Part of IAIShop, the stand-in for the outside IAI shop SOAP API (see Program.cs).
 using System.Text.Json;
 
 namespace IAIShop;
