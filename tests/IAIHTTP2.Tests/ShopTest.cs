@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -94,6 +95,27 @@ namespace IAIHTTP2.Tests
                 StartShop();
             WriteSettings(values);
             return new IAIHTTPClient2(new ContextIAI(StorePlatform.IAI, fromSettings: true));
+        }
+
+        /// <summary>
+        /// Reads a size's quantity in a stock back from the shop (productsstocks/get by size code),
+        /// the way the client asks for stocks, to check what a job left there.
+        /// </summary>
+        protected float Stock(string sizeCode, int stockId = 1)
+        {
+            string Sha1(string text) => Convert.ToHexStringLower(System.Security.Cryptography.SHA1.HashData(Encoding.UTF8.GetBytes(text)));
+            var stocks = new com.fenrorex.productsstocks.get.ApiProductsStocksPortTypeClient(
+                com.fenrorex.productsstocks.get.ApiProductsStocksPortTypeClient.EndpointConfiguration.ApiProductsStocksPort,
+                $"https://127.0.0.1:{Port}/api/?gate=productsstocks/get/177/soap");
+            var response = stocks.get(new com.fenrorex.productsstocks.get.getRequestType
+            {
+                authenticate = new com.fenrorex.productsstocks.get.authenticateType { system_login = Login, system_key = Sha1(DateTime.Now.ToString("yyyyMMdd") + Sha1(Password)) },
+                @params = new com.fenrorex.productsstocks.get.getParamsType
+                {
+                    products = new[] { new com.fenrorex.productsstocks.get.sizeIdentType { identType = com.fenrorex.productsstocks.get.identsType.size_symbol, identValue = sizeCode } }
+                }
+            });
+            return response.results.Single().quantities.stocks.Single(s => s.stock_id == stockId).sizes.Single().quantity;
         }
 
         public void Dispose()

@@ -15,5 +15,18 @@ namespace IAIHTTP2.Tests
             var error = Assert.Throws<Exception>(() => wrong.Test());
             Assert.StartsWith("Błąd SOAP, kod błędu: 2", error.Message);
         }
+    
+
+        [Fact]
+        public void StocksAndStoresAnswerAgainOnTheSameClient()
+        {
+            var client = Client();
+            for (int call = 0; call < 2; call++)
+            {
+                Assert.Equal(new[] { "1 Magazyn główny", "2 Magazyn zewnętrzny" }, client.GetStocks().Select(s => s.id + " " + s.name));
+                Assert.Equal(new[] { "1 Sklep główny", "2 Outlet" }, client.GetStores().Select(s => s.id + " " + s.name));
+            }
+            Assert.Equal(new[] { "1", "2" }, client.stores.Value.Select(s => s.id));
+        }
     }
 }

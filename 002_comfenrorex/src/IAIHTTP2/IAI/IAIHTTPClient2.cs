@@ -659,6 +659,7 @@ namespace IAIHTTP2.IAI
                     if(product.WholesalePrice != null)
                     {
                         p.productWholesalePriceNetSpecified = true;
+                        p.productWholesalePriceSpecified = true;
                         p.productWholesalePriceNet = (float)product.WholesalePrice.price_net;
                         p.productWholesalePrice = (float)product.WholesalePrice.price_gross;
                     }
