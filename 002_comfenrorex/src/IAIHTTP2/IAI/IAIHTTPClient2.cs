@@ -171,8 +171,8 @@ namespace IAIHTTP2.IAI
             IAI2.Helpers.LoggingEndpointBehavior logging_behavior = new IAI2.Helpers.LoggingEndpointBehavior();
 
             // Uses its own client instead of the shared lazy one, so the logging behaviour added
-            // here does not build up on the shared endpoint.
-            var system_config = new com.fenrorex.systemconfig.get.SystemConfigPortTypeClient(com.fenrorex.systemconfig.get.SystemConfigPortTypeClient.EndpointConfiguration.SystemConfigPort, ShopUrls.MakeUrl(context.shop_url, ShopUrls.SystemConfig_Get));
+            // here does not build up on the shared endpoint; it is closed when this method returns.
+            using var system_config = new com.fenrorex.systemconfig.get.SystemConfigPortTypeClient(com.fenrorex.systemconfig.get.SystemConfigPortTypeClient.EndpointConfiguration.SystemConfigPort, ShopUrls.MakeUrl(context.shop_url, ShopUrls.SystemConfig_Get));
             system_config.Endpoint.EndpointBehaviors.Add(logging_behavior);
             var request_config = new com.fenrorex.systemconfig.get.requestType
             {
@@ -339,7 +339,7 @@ namespace IAIHTTP2.IAI
                 }
             };
 
-            var orders_service = new com.fenrorex.orders.get.ApiOrdersPortTypeClient(com.fenrorex.orders.get.ApiOrdersPortTypeClient.EndpointConfiguration.ApiOrdersPort, endpoint_address);
+            using var orders_service = new com.fenrorex.orders.get.ApiOrdersPortTypeClient(com.fenrorex.orders.get.ApiOrdersPortTypeClient.EndpointConfiguration.ApiOrdersPort, endpoint_address);
             // Without a limit the loop fetches 250 pages of 100 orders, newest first by
             // order_time. With a limit, only enough pages to cover it are fetched: limit 150 gives
             // 2 pages.
@@ -1914,6 +1914,28 @@ namespace IAIHTTP2.IAI
 
         public void Dispose()
         {
+            // Closes the shared service clients that were created; the others were never opened.
+            Close(products_update_service);
+            Close(products_insert_service);
+            Close(get_orders_service);
+            Close(update_orders_service);
+            Close(set_stock_service);
+            Close(get_stock_service);
+            Close(products_setstockquantity);
+            Close(orders_documents_service);
+            Close(system_config_service);
+            Close(stockdocuments_create);
+            Close(stockdocuments_close);
+            Close(stockdocuments_addProducts);
+            Close(products_check_existence);
+            Close(products_get_list);
+            Close(products_get_sizes);
+        }
+
+        private static void Close<T>(System.Lazy<T> service) where T : ICommunicationObject
+        {
+            if (service.IsValueCreated)
+                service.Value.Close();
         }
     }
 }
