@@ -888,9 +888,6 @@ namespace IAIHTTP2.IAI
         /// </summary>
         public Tuple<int, string> GetProductId(Product product)
         {
-            var client = products_check_existence.Value;
-
-            com.fenrorex.products.checkCodeExistence.responseType response;
             var request = new com.fenrorex.products.checkCodeExistence.requestType
             {
                 authenticate = new com.fenrorex.products.checkCodeExistence.authenticateType
@@ -911,7 +908,7 @@ namespace IAIHTTP2.IAI
                 }
             };
 
-            response = client.checkCodeExistence(request);
+            var response = products_check_existence.Value.checkCodeExistence(request);
 
             if (response.results?.products?.Any()??false)
             {
@@ -1056,7 +1053,7 @@ namespace IAIHTTP2.IAI
           
             foreach (Product product in Products)
             {
-                var idempotency_item = new CommandResult
+                var result_item = new CommandResult
                 {
                     id = product.local_id.Value,
                     success = true
@@ -1093,7 +1090,7 @@ namespace IAIHTTP2.IAI
                     // The indexer throws KeyNotFoundException when the symbol is missing from
                     // symbol_mapping (exact-case key). The catch below records that as a failure
                     // for this product.
-                    idempotency_item.message = symbol_mapping[product.symbol].ToString();
+                    result_item.message = symbol_mapping[product.symbol].ToString();
 
                     // The quantity is overwritten with the difference. Example: stock 5, target 8
                     // gives PW of 3; stock 5, target 2 gives RW of 3; equal values create no item.
@@ -1111,12 +1108,12 @@ namespace IAIHTTP2.IAI
                 }
                 catch (Exception exc)
                 {
-                    idempotency_item.success = false;
-                    idempotency_item.message = exc.Message;
+                    result_item.success = false;
+                    result_item.message = exc.Message;
                 }
                 finally
                 {
-                    results.Add(idempotency_item);
+                    results.Add(result_item);
                 }
             }
           
@@ -1137,14 +1134,14 @@ namespace IAIHTTP2.IAI
                         var symbol_id = Products.Where(p => string.Compare(p.symbol, item.symbol, true) == 0)?.FirstOrDefault()?.local_id;
                         if(symbol_id != null)
                         {
-                            var idempotenc_item = results.Where(r => r.id == symbol_id).FirstOrDefault();
-                            if (idempotenc_item == null)
+                            var result_item = results.Where(r => r.id == symbol_id).FirstOrDefault();
+                            if (result_item == null)
                             {
-                                idempotenc_item = new CommandResult { id = symbol_id.Value };
-                                results.Add(idempotenc_item);
+                                result_item = new CommandResult { id = symbol_id.Value };
+                                results.Add(result_item);
                             }
-                            idempotenc_item.message = exc.Message;
-                            idempotenc_item.success = false;
+                            result_item.message = exc.Message;
+                            result_item.success = false;
 
                         }
                     }
@@ -1163,14 +1160,14 @@ namespace IAIHTTP2.IAI
                         var symbol_id = Products.Where(p => string.Compare(p.symbol, item.symbol, true) == 0)?.FirstOrDefault()?.local_id;
                         if (symbol_id != null)
                         {
-                            var idempotenc_item = results.Where(r => r.id == symbol_id).FirstOrDefault();
-                            if (idempotenc_item == null)
+                            var result_item = results.Where(r => r.id == symbol_id).FirstOrDefault();
+                            if (result_item == null)
                             {
-                                idempotenc_item = new CommandResult { id = symbol_id.Value };
-                                results.Add(idempotenc_item);
+                                result_item = new CommandResult { id = symbol_id.Value };
+                                results.Add(result_item);
                             }
-                            idempotenc_item.message = exc.Message;
-                            idempotenc_item.success = false;
+                            result_item.message = exc.Message;
+                            result_item.success = false;
 
                         }
                     }
@@ -1277,15 +1274,15 @@ namespace IAIHTTP2.IAI
 
             foreach (var inv in orderInvoices)
             {
-                var idempotency_item = new CommandResult();
+                var result_item = new CommandResult();
                 // Every upload is sent as a VAT invoice, named after the file name when a path is
                 // given. The issue date is today's local date.
                 var invoice_type = com.fenrorex.ordersdocuments.insertdocuments.typeType.vat_invoice;
               
                 try
                 {
-                    idempotency_item.id = inv.order_id;
-                    idempotency_item.success = true;
+                    result_item.id = inv.order_id;
+                    result_item.success = true;
 
                     // Each invoice reuses the shared request and replaces only its params, so
                     // documents are sent one per call.
@@ -1319,14 +1316,14 @@ namespace IAIHTTP2.IAI
                 }
                 catch (Exception exc)
                 {
-                    idempotency_item.success = false;
-                    idempotency_item.message = exc.Message;
+                    result_item.success = false;
+                    result_item.message = exc.Message;
                     // The stack trace is appended to the failure message.
-                    idempotency_item.message+="\r\n"+exc.StackTrace;
+                    result_item.message+="\r\n"+exc.StackTrace;
                 }
                 finally
                 {
-                    results.Results.Add(idempotency_item);
+                    results.Results.Add(result_item);
                 }
             }
             return results;
@@ -1638,13 +1635,12 @@ namespace IAIHTTP2.IAI
             // Splits a combined id built by MakeSizeId back into its parts. Example: 1234560000042
             // / 10000000 = 123456.0000042, floored to product 123456; the remainder 42 becomes
             // size code "42". Dividing as decimal keeps the floor exact for large ids.
-            long _product_id = (long)Math.Floor((decimal)product_size_id / 10000000);
-            long _size_code = product_size_id - (_product_id * 10000000);
+            product_id = (long)Math.Floor((decimal)product_size_id / 10000000);
+            long size_number = product_size_id - (product_id * 10000000);
 
-            product_id = _product_id;
             // A remainder of zero means MakeSizeId found no numeric size code, so it maps back to
             // the shop's default size name rather than to "0".
-            size_code = (_size_code == 0) ? context.default_size_code_name : _size_code.ToString();
+            size_code = (size_number == 0) ? context.default_size_code_name : size_number.ToString();
         }
 
         /// <summary>
@@ -1661,25 +1657,24 @@ namespace IAIHTTP2.IAI
 
             var symbol_mapping = new Dictionary<string, Tuple<int, string>>();
 
-            foreach (var _p in products)
+            foreach (var product in products)
             {
-                CommandResult idempotency_item = new CommandResult();
+                CommandResult result_item = new CommandResult();
 
-                idempotency_item.id = _p.local_id.Value;
-                idempotency_item.success = true;
+                result_item.id = product.local_id.Value;
+                result_item.success = true;
 
                 try
                 {
                     // check if product with the same symbol already exists
-                    if (this.GetProductId(_p) != null)
+                    if (this.GetProductId(product) != null)
                     {
-                        throw new Exception("W sklepie istnieje już produkt o symbolu '" + _p.symbol + "'");
+                        throw new Exception("W sklepie istnieje już produkt o symbolu '" + product.symbol + "'");
                     }
 
-                    var first_cat = _p.categories?.FirstOrDefault();
                     // Null when the product has no categories, which leaves categoryId
                     // unspecified; an empty list gives 0, which is still sent as specified.
-                    int? category_to_save = first_cat;
+                    int? category_to_save = product.categories?.FirstOrDefault();
 
                     var request = new com.fenrorex.products.insert.requestType();
 
@@ -1704,19 +1699,19 @@ namespace IAIHTTP2.IAI
                                         new com.fenrorex.products.insert.productNameLangDataType
                                         {
                                             langId = default_lang_id,
-                                            productName = _p.name
+                                            productName = product.name
                                         }
                                     }
                                 },
                                 shopsMask = context.default_shop_mask,
                                 shopsMaskSpecified = true,
-                                productRetailPrice = (float) (_p.Price?.price_gross??0), 
+                                productRetailPrice = (float) (product.Price?.price_gross??0), 
                                 productRetailPriceSpecified = true,
-                                productVat = (float) (_p.Price?.vat_rate??0),
+                                productVat = (float) (product.Price?.vat_rate??0),
                                 productVatSpecified = true,
-                                productWeight = (int) (_p.weight??0),
-                                productWeightSpecified = _p.weight!=null,
-                                producerName = _p.manufacturer,
+                                productWeight = (int) (product.weight??0),
+                                productWeightSpecified = product.weight!=null,
+                                producerName = product.manufacturer,
                                 categoryId = category_to_save??0,
                                 categoryIdSpecified = category_to_save!=null,
                                 productDescriptions = new com.fenrorex.products.insert.productDescriptionsType
@@ -1726,7 +1721,7 @@ namespace IAIHTTP2.IAI
                                         new com.fenrorex.products.insert.productDescriptionLangDataType
                                         {
                                             langId = default_lang_id,
-                                            productDescription = _p.short_description ?? ""
+                                            productDescription = product.short_description ?? ""
                                         }
                                     }
                                 },
@@ -1737,7 +1732,7 @@ namespace IAIHTTP2.IAI
                                         new com.fenrorex.products.insert.productLongDescriptionLangDataType
                                         {
                                             langId = default_lang_id,
-                                            productLongDescription = _p.description ?? ""
+                                            productLongDescription = product.description ?? ""
                                         }
                                     }
                                 },
@@ -1746,10 +1741,10 @@ namespace IAIHTTP2.IAI
                                     new com.fenrorex.products.insert.productSizeType
                                     {
                                         sizeId = context.default_size_code_name,
-                                        productCode = _p.symbol,
-                                        productWeight = (int) (_p.weight??0),
-                                        productWeightSpecified = _p.weight!=null,
-                                        productRetailPrice = (float) (_p.Price?.price_gross??0),
+                                        productCode = product.symbol,
+                                        productWeight = (int) (product.weight??0),
+                                        productWeightSpecified = product.weight!=null,
+                                        productRetailPrice = (float) (product.Price?.price_gross??0),
                                         productRetailPriceSpecified = true,
                                     }
                                 }
@@ -1759,7 +1754,7 @@ namespace IAIHTTP2.IAI
 
                     // Checked after the request is built but before it is sent, so an empty symbol
                     // never reaches the insert call.
-                    if (string.IsNullOrWhiteSpace(_p.symbol))
+                    if (string.IsNullOrWhiteSpace(product.symbol))
                     {
                         throw new Exception("Pusty symbol produktu");
                     }
@@ -1774,32 +1769,32 @@ namespace IAIHTTP2.IAI
                     var product_id = response.results?.productsResults?.FirstOrDefault()?.productId;
                     if(product_id== null)
                     {
-                        throw new Exception("Nie można dodać produktu '"+_p.symbol+"'. API zwróciło pusty identyfikator produktu.");
+                        throw new Exception("Nie można dodać produktu '"+product.symbol+"'. API zwróciło pusty identyfikator produktu.");
                     }
-                    idempotency_item.message = string.Format("{0}", product_id);
+                    result_item.message = string.Format("{0}", product_id);
 
                     // The size id is recorded as symbol plus "-" plus the default size name.
-                    symbol_mapping[_p.symbol] = new Tuple<int, string>(product_id.Value, _p.symbol + "-" + this.context.default_size_code_name);
+                    symbol_mapping[product.symbol] = new Tuple<int, string>(product_id.Value, product.symbol + "-" + this.context.default_size_code_name);
 
-                    if (product_id > 0 && _p.quantity > 0)
+                    if (product_id > 0 && product.quantity > 0)
                     {
-                        product_for_update_quantity.Add(_p);
+                        product_for_update_quantity.Add(product);
                     }
 
-                    if (!string.IsNullOrWhiteSpace(_p.ean))
+                    if (!string.IsNullOrWhiteSpace(product.ean))
                     {
-                        product_for_update_ean.Add(_p);
+                        product_for_update_ean.Add(product);
                     }
                 }
                 catch (Exception exc)
                 {
-                    idempotency_item.success = false;
-                    idempotency_item.message = exc.Message;
-                    idempotency_item.message+="\r\n"+exc.StackTrace;
+                    result_item.success = false;
+                    result_item.message = exc.Message;
+                    result_item.message+="\r\n"+exc.StackTrace;
                 }
                 finally
                 {
-                    output.Results.Add(idempotency_item);
+                    output.Results.Add(result_item);
                 }
             }
 
@@ -1831,7 +1826,7 @@ namespace IAIHTTP2.IAI
         {
             // Rounds up so a partial last page is still fetched. Example: 250 items at 100 per
             // page gives ceil(2.5) = 3 pages; 0 items gives 0 pages.
-            return (int)Math.Ceiling((decimal)(items_count) / (decimal)page_size);
+            return (int)Math.Ceiling((decimal)items_count / page_size);
         }
       
         /// <summary>
