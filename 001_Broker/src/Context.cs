@@ -12,8 +12,6 @@ namespace Broker
 {
     public class Context
     {
-        private const SecurityProtocolType Tls13 = (SecurityProtocolType)12288;
-
         /// <summary>
         /// Die (erste) API-Url des Brokers
         /// </summary>
@@ -128,7 +126,7 @@ namespace Broker
             try
             {
                 // Try with TLS 1.2 and TLS 1.3
-                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | Tls13;
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13;
             }
             catch (NotSupportedException)
             {

@@ -13,11 +13,11 @@ namespace Broker.HttpDebugger
         public static event EventHandler<HttpDebuggerResponseEventArgs> OnResponse;
 
 
-        private static long request_enumerator;
+        private static long last_request_id;
         private static long GetNextRequestId()
         {
-            request_enumerator++;
-            return request_enumerator;
+            last_request_id++;
+            return last_request_id;
         }
 
         public static long DebugRequest(object sender, HttpWebRequest httpWebRequest, string data)
@@ -107,17 +107,17 @@ namespace Broker.HttpDebugger
             Url = httpWebRequest.RequestUri;
             Data = data;
 
-            List<string> med = new List<string>();
-            if (!string.IsNullOrEmpty(httpWebRequest.Host)) med.Add("Host: " + httpWebRequest.Host);
-            if (!string.IsNullOrEmpty(httpWebRequest.Accept)) med.Add("Accept: " + httpWebRequest.Accept);
-            if (!string.IsNullOrEmpty(httpWebRequest.ContentType)) med.Add("Content-Type: " + httpWebRequest.ContentType);
-            if (!string.IsNullOrEmpty(httpWebRequest.UserAgent)) med.Add("User-Agent: " + httpWebRequest.UserAgent);
+            List<string> headers = new List<string>();
+            if (!string.IsNullOrEmpty(httpWebRequest.Host)) headers.Add("Host: " + httpWebRequest.Host);
+            if (!string.IsNullOrEmpty(httpWebRequest.Accept)) headers.Add("Accept: " + httpWebRequest.Accept);
+            if (!string.IsNullOrEmpty(httpWebRequest.ContentType)) headers.Add("Content-Type: " + httpWebRequest.ContentType);
+            if (!string.IsNullOrEmpty(httpWebRequest.UserAgent)) headers.Add("User-Agent: " + httpWebRequest.UserAgent);
 
             foreach (var key in httpWebRequest.Headers.AllKeys)
             {
-                med.Add(key + ": " + httpWebRequest.Headers[key]);
+                headers.Add(key + ": " + httpWebRequest.Headers[key]);
             }
-            Headers = med.ToArray();
+            Headers = headers.ToArray();
         }
 
 
@@ -128,18 +128,18 @@ namespace Broker.HttpDebugger
             Method = method;
             Url = new Uri(url);
 
-            List<string> med = new List<string>();
+            List<string> headers = new List<string>();
 
             foreach (var k in httpClient.DefaultRequestHeaders)
             {
-                med.Add(k.Key + ": " + string.Join(", ", k.Value));
+                headers.Add(k.Key + ": " + string.Join(", ", k.Value));
             }
             foreach (var k in multipartFormDataContent.Headers)
             {
-                med.Add(k.Key + ": " + string.Join(", ", k.Value));
+                headers.Add(k.Key + ": " + string.Join(", ", k.Value));
             }
 
-            Headers = med.ToArray();
+            Headers = headers.ToArray();
             Data = multipartFormDataContent.ReadAsStringAsync().Result;
         }
 
@@ -162,14 +162,14 @@ namespace Broker.HttpDebugger
             HttpCode = (int)httpWebResponse.StatusCode;
 
 
-            List<string> med = new List<string>();
+            List<string> headers = new List<string>();
 
             foreach (var key in httpWebResponse.Headers.AllKeys)
             {
-                med.Add(key + ": " + httpWebResponse.Headers[key]);
+                headers.Add(key + ": " + httpWebResponse.Headers[key]);
             }
 
-            Headers = med.ToArray();
+            Headers = headers.ToArray();
             Data = reponse_body;
         }
 
@@ -179,14 +179,14 @@ namespace Broker.HttpDebugger
             TimeStamp = DateTime.Now;
             HttpCode = (int) httpWebResponse.StatusCode;
 
-            List<string> med = new List<string>();
+            List<string> headers = new List<string>();
 
             foreach (var k in httpWebResponse.Headers)
             {
-                med.Add(k.Key + ": " + string.Join(", ", k.Value));
+                headers.Add(k.Key + ": " + string.Join(", ", k.Value));
             }
 
-            Headers = med.ToArray();
+            Headers = headers.ToArray();
             Data = httpWebResponse.Content.ReadAsStringAsync().Result;
         }
 

@@ -7,21 +7,17 @@ namespace Selly.Config
   {
     public static DialogResult MessageBox(Form owner, string text, string caption = null, MessageBoxIcon icon = MessageBoxIcon.Information, MessageBoxButtons buttons = MessageBoxButtons.OK)
     {
-      DialogResult result = DialogResult.None;
       // Only a null caption takes the owner's title; an empty string is kept, and a null owner
       // throws here.
       if (caption == null)
         caption = owner.Text;
-      result = System.Windows.Forms.MessageBox.Show(owner, text, caption, buttons, icon);
-      return result;
+      return System.Windows.Forms.MessageBox.Show(owner, text, caption, buttons, icon);
     }
 
     public static DialogResult ErrorBox(Form owner, Exception e)
     {
-      DialogResult result = DialogResult.OK;
       // Shows only the exception message, not inner exceptions or stack trace.
-      result = MessageBox(owner, e.Message, "Błąd", MessageBoxIcon.Error, MessageBoxButtons.OK);
-      return result;
+      return MessageBox(owner, e.Message, "Błąd", MessageBoxIcon.Error, MessageBoxButtons.OK);
     }
   }
 }
