@@ -1,7 +1,7 @@
 // IAIShop: a small working replacement of the outside IAI shop SOAP API, for local runs and tests.
 //
 // It serves https://127.0.0.1:<Port>/api/?gate=<group>/<function>/<version>/soap, reads the
-// rpc/encoded SOAP requests that the generated proxies of 002_comfenrorex send, and answers in
+// rpc/encoded SOAP requests that the generated proxies of IAIHTTP2 send, and answers in
 // the same encoding. Its state (owner, shops, stocks, products, orders) is read from a JSON data
 // file at start and then lives in memory only; each gate the client calls works on it.
 //
